@@ -2,7 +2,6 @@ using System.Text;
 
 namespace Resources
 {
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Auto, CharSet = System.Runtime.InteropServices.CharSet.Auto)]
     internal class ResourceStrings
     {
         /// <summary>
