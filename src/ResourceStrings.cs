@@ -83,10 +83,6 @@ namespace Resources
         public static string TextResource35() => CachedStrings[35] ?? DecodeAndCache(35, 351, 4);
         public static string TextResource36() => CachedStrings[36] ?? DecodeAndCache(36, 355, 21);
         public static string TextResource37() => CachedStrings[37] ?? DecodeAndCache(37, 376, 32);
-        /// <summary>
-        /// A one-byte span can hold only a single character in the ASCII range, because every
-        /// longer UTF-8 sequence needs at least two bytes.
-        /// </summary>
         public static string TextResource38() => CachedStrings[38] ?? DecodeAndCache(38, 408, 12);
         public static string TextResource39() => CachedStrings[39] ?? DecodeAndCache(39, 420, 27);
         public static string TextResource40() => CachedStrings[40] ?? DecodeAndCache(40, 447, 13);
@@ -107,6 +103,10 @@ namespace Resources
         public static string TextResource55() => CachedStrings[55] ?? DecodeAndCache(55, 680, 13);
         public static string TextResource56() => CachedStrings[56] ?? DecodeAndCache(56, 693, 11);
         public static string TextResource57() => CachedStrings[57] ?? DecodeAndCache(57, 704, 18);
+        /// <summary>
+        /// A one-byte span can hold only a single character in the ASCII range, because every
+        /// longer UTF-8 sequence needs at least two bytes.
+        /// </summary>
         public static string TextResource58() => CachedStrings[58] ?? DecodeAndCache(58, 722, 1);
         public static string TextResource59() => CachedStrings[59] ?? DecodeAndCache(59, 723, 13);
         public static string TextResource60() => CachedStrings[60] ?? DecodeAndCache(60, 736, 10);
